@@ -1,0 +1,7 @@
+namespace Caratula
+{
+    public class Aduana
+    {
+        public string id { get; set; }
+    }
+}

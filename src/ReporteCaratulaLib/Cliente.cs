@@ -1,0 +1,7 @@
+namespace Caratula
+{
+    public class Cliente
+    {
+        public string Nombre { get; set; }
+    }
+}
