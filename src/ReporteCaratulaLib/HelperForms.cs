@@ -16,7 +16,7 @@ namespace ReporteCaratulaLib
         /// </summary>
         public static void OpenFolder(string Archivo)
         {
-            string carpeta = "\"" + Path.GetDirectoryName(Path.GetFullPath(Archivo)) + "\"";
+            string carpeta = "\"" + Path.GetDirectoryName(Archivo) + "\"";
             if (Environment.OSVersion.Platform == PlatformID.Unix)
                 Process.Start("xdg-open", carpeta);
             else
