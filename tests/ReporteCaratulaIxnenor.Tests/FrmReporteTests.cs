@@ -132,9 +132,10 @@ namespace ReporteCaratulaIxnenor.Tests
             string carpeta = Path.Combine(Path.GetTempPath(), "caratula " + interno);
             string abiertas = Path.Combine(carpeta, "abiertas.txt");
             string bin = Directory.CreateDirectory(Path.Combine(carpeta, "bin")).FullName;
+            string xdgOpen = Path.Combine(bin, "xdg-open");
             // xdg-open de prueba: anota la carpeta que se le pide abrir.
-            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + abiertas + "'\n");
-            Process.Start("chmod", "+x \"" + Path.Combine(bin, "xdg-open") + "\"").WaitForExit();
+            File.WriteAllText(xdgOpen, "#!/bin/sh\necho \"$1\" >> '" + abiertas + "'\n");
+            Ejecutar("chmod", "+x \"" + xdgOpen + "\"");
             string path = Environment.GetEnvironmentVariable("PATH");
             Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
             try
