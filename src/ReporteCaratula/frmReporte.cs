@@ -107,7 +107,7 @@ namespace ReporteCaratulaIxnenor
         {
             SaveFileDialog sfd = new SaveFileDialog();
             sfd.FileName = "Carátula_" + DateTime.Now.Millisecond.ToString();
-            sfd.Filter = "PDF files (.pdf)|.pdf| Doc files (.doc)|.doc| Excel files (.xls)|.xls";
+            sfd.Filter = "PDF files (.pdf)|*.pdf| Doc files (.doc)|*.doc| Excel files (.xls)|*.xls";
             if (sfd.ShowDialog() == DialogResult.OK)
             {
                 string filename = sfd.FileName;

@@ -138,17 +138,22 @@ namespace ReporteCaratulaIxnenor.Tests
             Ejecutar("chmod", "+x \"" + xdgOpen + "\"");
             string path = Environment.GetEnvironmentVariable("PATH");
             Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+            string actual = Environment.CurrentDirectory;
+            // El diálogo de guardar abre en la carpeta actual.
+            Environment.CurrentDirectory = carpeta;
             try
             {
                 using (frmReporte form = Abrir(interno))
                 {
                     string caratula = Caratula(form);
                     string[] archivos = { "caratula.pdf", "caratula.doc", "caratula.xls" };
+                    string[] listados = null;
                     for (int filtro = 0; filtro < archivos.Length; filtro++)
                     {
                         string archivo = Path.Combine(carpeta, archivos[filtro]);
                         AlAbrirse(f => f.Text == "Save As", dialogo =>
                         {
+                            listados = Todos<ListView>(dialogo).Single().Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
                             ComboBox[] combos = Todos<ComboBox>(dialogo);
                             combos.Single(c => c.Items.Contains("PDF files (.pdf)")).SelectedIndex = filtro;
                             combos.Single(c => c.Text.StartsWith("Carátula_")).Text = archivo;
@@ -157,6 +162,8 @@ namespace ReporteCaratulaIxnenor.Tests
                         Buscar<Button>(form, "btn_guardarCaratula").PerformClick();
                         Assert.Equal(caratula, File.ReadAllText(archivo, Encoding.UTF8));
                     }
+                    // El último diálogo abrió con el filtro PDF y lista el PDF ya guardado.
+                    Assert.Contains("caratula.pdf", listados);
                 }
                 for (int i = 0; i < 50 && (!File.Exists(abiertas) || File.ReadAllLines(abiertas).Length < 3); i++)
                     Thread.Sleep(100);
@@ -165,6 +172,7 @@ namespace ReporteCaratulaIxnenor.Tests
             finally
             {
                 Environment.SetEnvironmentVariable("PATH", path);
+                Environment.CurrentDirectory = actual;
                 Directory.Delete(carpeta, true);
             }
         }
