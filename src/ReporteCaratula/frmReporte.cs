@@ -140,7 +140,7 @@ namespace ReporteCaratulaIxnenor
                         if (res == null) continue;
                         if (string.IsNullOrEmpty(res.ToString())) continue;
 
-                        if (res.GetType() == typeof(DateTime?))
+                        if (res is DateTime?)
                             res = (res as DateTime?).Value.ToShortDateString();
                         AgregarParametroFactura(prop.Name, res.ToString());
                     }
