@@ -13,7 +13,7 @@ using Xunit;
 namespace ReporteCaratulaIxnenor.Tests
 {
     /// <summary>
-    /// Los trabajos de frmReporte tal como los usa el programa, sobre la base INTERNOS de App.config.
+    /// Lo que hace frmReporte tal como lo usa el programa, sobre la base INTERNOS de App.config.
     /// Los diálogos modales se manejan desde un timer, como lo haría el usuario.
     /// </summary>
     public class FrmReporteTests : IDisposable
